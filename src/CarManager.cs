@@ -1,0 +1,9 @@
+public class CarManager : Singleton<CarManager>
+{
+    public int count;
+
+    public CarManager(int count)
+    {
+        this.count = count;
+    }
+}

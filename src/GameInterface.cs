@@ -1,0 +1,9 @@
+public abstract class GameInterface
+{
+    public static GameInterface Instance;
+
+    public void SetInterface(GameInterface inter)
+    {
+        Instance = inter;
+    }
+}

@@ -1,0 +1,3 @@
+public class ResManager : Singleton<ResManager>
+{
+}
