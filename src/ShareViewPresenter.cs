@@ -2,7 +2,7 @@ using System;
 
 public class ShareViewPresenter : ViewPresenterMono<ShareViewPresenter, ShareView>
 {
-   private ShareView shareView;
+    private ShareView shareView;
 
     protected override void InitPanel()
     {
