@@ -19,7 +19,6 @@ public abstract class ViewPresenterMono<TPresenter, TView> : MonoBehaviour where
         ViewComponent.gameObject.SetActive(true);
     }
 
-    // A view's buttons send their events here.
     public void OnViewEvent(ViewEvent ve, object o)
     {
         Execute(ve, o);
