@@ -7,8 +7,7 @@ public class GameContext : MonoBehaviour
 
     private void Awake()
     {
-        // -1 is SleepTimeout.NeverSleep.
-        Screen.sleepTimeout = -1;
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
         // A later duplicate destroys itself, so the first instance stays the only one.
         if (gameContext)
         {
